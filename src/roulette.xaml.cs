@@ -123,6 +123,41 @@ namespace Evlavo
             // outside is handled the same as a fresh press.
             TouchEnter += Window_TouchDown;
         }
+
+        /// <summary>
+        /// Activates the window when it becomes visible, so keys and touches reach it.
+        /// </summary>
+        private void Window_IsVisibleChanged(object sender, DependencyPropertyChangedEventArgs e)
+        {
+            if ((bool)e.NewValue)
+                Activate();
+        }
+
+        /// <summary>
+        /// Gives the window the same full-screen frame as the other game windows.
+        /// </summary>
+        private void Roulette_Loaded(object sender, RoutedEventArgs e)
+        {
+            WindowStyle = WindowStyle.None;
+            WindowState = WindowState.Maximized;
+            ResizeMode = ResizeMode.NoResize;
+        }
+
+        /// <summary>
+        /// Captures the touch to the window, so it keeps reaching the window until it lifts.
+        /// </summary>
+        private void Window_TouchDown(object sender, System.Windows.Input.TouchEventArgs e)
+        {
+            CaptureTouch(e.TouchDevice);
+        }
+
+        /// <summary>
+        /// Releases the touch captured by Window_TouchDown.
+        /// </summary>
+        private void Window_TouchUp(object sender, System.Windows.Input.TouchEventArgs e)
+        {
+            ReleaseTouchCapture(e.TouchDevice);
+        }
     }
 
 }
