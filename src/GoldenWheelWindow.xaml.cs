@@ -145,6 +145,7 @@ namespace Evlavo
         public GoldenWheelWindow()
         {
             InitializeComponent();
+            Timer_Select_Glow.Tick += new EventHandler(Timer_Select_Glow_Tick);
         }
 
         /// <summary>
@@ -474,6 +475,20 @@ namespace Evlavo
         {
             Close();
         }
+
+        #region TIMEREVENTS
+
+        /// <summary>
+        /// Blinks the select image while the player is asked to pick a number: each tick flips
+        /// SelectglowFlag, and the image shows only while it is set.
+        /// </summary>
+        private void Timer_Select_Glow_Tick(object sender, EventArgs e)
+        {
+            SelectglowFlag = !SelectglowFlag;
+            selectgame.Visibility = SelectglowFlag ? Visibility.Visible : Visibility.Hidden;
+        }
+
+        #endregion
 
         #region CLICKEVENTS
 
