@@ -277,8 +277,9 @@ namespace Evlavo
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
             WpfApplication1.ServiceReference1.Service1Client EvlavoServiceReference = new WpfApplication1.ServiceReference1.Service1Client();
-            // Any failure of the service call is caught and ignored. In that case txt_score keeps
-            // whatever text the XAML gave it, and the window still goes on to load its pictures.
+            // Any failure of the service call is caught and shown to the player. In that case
+            // txt_score keeps whatever text the XAML gave it, and the window still goes on to load
+            // its pictures.
             try
             {
                 string str = EvlavoServiceReference.GetAmount(ClassSession.Designation);
@@ -290,15 +291,18 @@ namespace Evlavo
                     txt_score.Text = str;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(this, "The balance could not be read: " + ex.Message);
             }
             finally
             {
-                // The client is closed in finally, so the channel is released whether GetAmount
-                // returned or threw.
-                EvlavoServiceReference.Close();
+                // The client is released in finally whether GetAmount returned or threw. A faulted
+                // channel can't be closed, so it is aborted instead.
+                if (EvlavoServiceReference.State == System.ServiceModel.CommunicationState.Faulted)
+                    EvlavoServiceReference.Abort();
+                else
+                    EvlavoServiceReference.Close();
             }
 
             // funLoadImages has already called Close when it returns false. Returning here keeps

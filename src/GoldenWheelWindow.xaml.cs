@@ -171,27 +171,31 @@ namespace Evlavo
         Storyboard sbCoinTitle;
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            // The service client is created here and closed in the finally block, so the channel
-            // is closed whether or not GetAmount succeeds.
+            // The service client is created here and released in the finally block, whether or
+            // not GetAmount succeeds. A faulted channel can't be closed, so it is aborted instead.
             WpfApplication1.ServiceReference1.Service1Client obj_temp;
             obj_temp = new WpfApplication1.ServiceReference1.Service1Client();
             try
             {
                 // The credit comes back as text for the current ClassSession.Designation. Any
-                // exception is swallowed, and then val_score keeps its previous value, which is 0
-                // on a first load.
+                // exception is shown to the player, and then val_score keeps its previous value,
+                // which is 0 on a first load.
                 string str = obj_temp.GetAmount(ClassSession.Designation);
                 if (str != string.Empty)
                 {
                     val_score = Convert.ToDouble(str);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, "The balance could not be read: " + ex.Message);
             }
             finally
             {
-                obj_temp.Close();
+                if (obj_temp.State == CommunicationState.Faulted)
+                    obj_temp.Abort();
+                else
+                    obj_temp.Close();
             }
             // If any picture or sound path fails, funLoadImages has already called Close, so this
             // returns before any timer starts or any field is reset.

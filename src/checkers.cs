@@ -142,26 +142,29 @@ namespace Evlavo
         /// </summary>
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            // The service client is closed in the finally block, so it is released whether or not
-            // GetAmount succeeds.
+            // The service client is released in the finally block whether or not GetAmount
+            // succeeds. A faulted channel can't be closed, so it is aborted instead.
             Service1Client sc = new Service1Client();
             try
             {
                 string RES = sc.GetAmount(App_Code.ClassSession.Designation);
-                // If the service returns an empty string, val_score keeps its current value, which
-                // is 0 on the first load.
+                // If the service returns an empty string or the call fails, val_score keeps its
+                // current value, which is 0 on the first load. A failure is shown to the player.
                 if (RES != string.Empty)
                 {
                     val_score = Convert.ToDouble(RES);
                 }
             }
-            catch
+            catch (System.Exception ex)
             {
-
+                MessageBox.Show(this, "The balance could not be read: " + ex.Message);
             }
             finally
             {
-                sc.Close();
+                if (sc.State == System.ServiceModel.CommunicationState.Faulted)
+                    sc.Abort();
+                else
+                    sc.Close();
             }
 
             // If any picture fails to load, funLoadImages has already closed the window. Returning

@@ -30,9 +30,13 @@ namespace Evlavo
             this.Close();
         }
 
+        /// <summary>
+        /// Moving the pointer onto the button closes the dialog only while the left button is held.
+        /// </summary>
         private void OKButton_MouseEnter(object sender, System.Windows.Input.MouseEventArgs e)
         {
-            this.Close();
+            if (e.LeftButton == MouseButtonState.Pressed)
+                this.Close();
         }
 
         /// <summary>
