@@ -385,11 +385,11 @@ namespace Evlavo
         {
             // This marks every key pressed with Alt alone as handled. Alt+F4 is also caught by the
             // next test, so the window is not closed by that shortcut from this handler.
-            if ((Keyboard.Modifiers == ModifierKeys.Alt))
+            if (Keyboard.Modifiers == ModifierKeys.Alt)
                 e.Handled = true;
             // With Alt held, WPF reports the key in SystemKey and not in Key. That is why F4 is
             // checked on SystemKey.
-            if ((Keyboard.Modifiers == ModifierKeys.Alt && e.SystemKey == Key.F4))
+            if (Keyboard.Modifiers == ModifierKeys.Alt && e.SystemKey == Key.F4)
             {
                 e.Handled = true;
             }

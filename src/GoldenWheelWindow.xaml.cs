@@ -265,7 +265,7 @@ namespace Evlavo
             EndOffWheel = false;
             betflag = false;
             startflag = false;
-            takeflag = false; ;
+            takeflag = false;
             oddflag = false;
             evenflag = false;
             StartglowFlag = false;
